@@ -18,8 +18,7 @@ public class TALNENIXCommands
     [CommandMethod("C3D_PISTEIMPORT")]
 	public static void C3D_PISTEIMPORT()
 	{
-		// Any exception, including a missing active document, is swallowed, so a failure shows
-		// nothing.
+		// Any exception, including a missing active document, is shown to the user.
 		try
 		{
 			SystemObjects.DynamicLinker.LoadModule("C3D_PISTE.arx", false, false);	
@@ -27,8 +26,9 @@ public class TALNENIXCommands
             // command returns rather than executing inline.
             Autodesk.AutoCAD.ApplicationServices.Application.DocumentManager.MdiActiveDocument.SendStringToExecute("C3D_PISTEIMPORT\n", true, false, false);
         }
-		catch	
+		catch (System.Exception e)
 		{
+			Autodesk.AutoCAD.ApplicationServices.Application.ShowAlertDialog(e.Message);
 		}
 	}
 }

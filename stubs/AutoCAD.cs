@@ -1,5 +1,4 @@
-// Stand-in for AutoCAD: only the members src/ calls. Main runs the command named by
-// the first argument, as AutoCAD does when that command is typed.
+// Stand-in for AutoCAD: only the members src/ calls. Main runs the command named by args[0].
 using System;
 using System.Linq;
 using System.Reflection;
@@ -35,6 +34,8 @@ public static class Application
     {
         public static Document MdiActiveDocument = new Document();
     }
+
+    public static void ShowAlertDialog(string m) { Console.WriteLine("Alert " + m); }
 
     static void Main(string[] args)
     {
